@@ -8,47 +8,39 @@ namespace Zalvevan.AiSports.Common.Tests
 {
 	public class DebugTrackChannelTests
 	{
-		private static string[] Capture(TextWriter original, Action<TextWriter> redirect, Action write)
+		/// <summary>
+		/// Calls both overloads while the given stream is redirected, and checks the two lines that
+		/// reach it.
+		/// </summary>
+		private static void AssertWritesBothOverloads(IDebugTrackChannel channel, TextWriter original, Action<TextWriter> redirect, string prefix)
 		{
 			StringWriter writer = new StringWriter();
 			redirect(writer);
 			try
 			{
-				write();
+				channel.Output("Referee", "kick-off");
+				channel.Output("Referee", "score {0}:{1}", 3, 1);
 			}
 			finally
 			{
 				redirect(original);
 			}
-			return writer.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
+			string[] lines = writer.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
+			Assert.Equal(2, lines.Length);
+			Assert.EndsWith(prefix + "@Referee         kick-off", lines[0]);
+			Assert.EndsWith(prefix + "@Referee         score 3:1", lines[1]);
 		}
 
 		[Fact]
 		public void ConsoleChannelWritesOneLinePerCall()
 		{
-			ConsoleDebugTrackChannel channel = new ConsoleDebugTrackChannel();
-			string[] lines = Capture(Console.Out, Console.SetOut, () =>
-			{
-				channel.Output("Referee", "kick-off");
-				channel.Output("Referee", "score {0}:{1}", 3, 1);
-			});
-			Assert.Equal(2, lines.Length);
-			Assert.EndsWith(" @Referee         kick-off", lines[0]);
-			Assert.EndsWith(" @Referee         score 3:1", lines[1]);
+			AssertWritesBothOverloads(new ConsoleDebugTrackChannel(), Console.Out, Console.SetOut, " ");
 		}
 
 		[Fact]
 		public void LogChannelSendsTextSourceAndTagToTheLog()
 		{
-			LogDebugTrackChannel channel = new LogDebugTrackChannel();
-			string[] lines = Capture(Console.Error, Console.SetError, () =>
-			{
-				channel.Output("Referee", "kick-off");
-				channel.Output("Referee", "score {0}:{1}", 3, 1);
-			});
-			Assert.Equal(2, lines.Length);
-			Assert.EndsWith(" [ai-debugger] @Referee         kick-off", lines[0]);
-			Assert.EndsWith(" [ai-debugger] @Referee         score 3:1", lines[1]);
+			AssertWritesBothOverloads(new LogDebugTrackChannel(), Console.Error, Console.SetError, " [ai-debugger] ");
 		}
 
 		public static TheoryData<IDebugTrackChannel> Channels => new TheoryData<IDebugTrackChannel>
