@@ -1,8 +1,9 @@
 using System;
+using Zalvevan.AiSports.Common.Abstractions;
 
 namespace Zalvevan.AiSports.Common.Implement
 {
-	public class ConsoleDebugTrackChannel : Zalvevan.AiSports.Common.Abstractions.IDebugTrackChannel
+	public class ConsoleDebugTrackChannel : IDebugTrackChannel
 	{
 		public void Output(string source, string message)
 		{

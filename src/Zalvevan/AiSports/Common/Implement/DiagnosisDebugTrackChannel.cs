@@ -1,11 +1,12 @@
 using System;
+using Zalvevan.AiSports.Common.Abstractions;
 
 namespace Zalvevan.AiSports.Common.Implement
 {
 	/// <summary>
 	/// Sends debug lines to an attached debugger under the category "Ai-Sports" at level 100.
 	/// </summary>
-	public class DiagnosisDebugTrackChannel : Zalvevan.AiSports.Common.Abstractions.IDebugTrackChannel
+	public class DiagnosisDebugTrackChannel : IDebugTrackChannel
 	{
 		public void Output(string source, string message)
 		{

@@ -1,5 +1,6 @@
 using System;
 using Yunzhi.Logging;
+using Zalvevan.AiSports.Common.Abstractions;
 
 namespace Zalvevan.AiSports.Common.Implement
 {
@@ -7,7 +8,7 @@ namespace Zalvevan.AiSports.Common.Implement
 	/// Forwards debug lines to the application log, with the source passed as an argument and the
 	/// fixed tag "ai-debugger".
 	/// </summary>
-	public class LogDebugTrackChannel : Zalvevan.AiSports.Common.Abstractions.IDebugTrackChannel
+	public class LogDebugTrackChannel : IDebugTrackChannel
 	{
 		public void Output(string source, string message)
 		{
