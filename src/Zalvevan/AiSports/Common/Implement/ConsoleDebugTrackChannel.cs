@@ -31,8 +31,7 @@ namespace Zalvevan.AiSports.Common.Implement
 			}
 			// Arguments are formatted before the timestamp is added, so braces in the arguments
 			// are not re-read as format items.
-			string arg = string.Format(format, args);
-			Console.WriteLine("{0:HH:mm:ss} @{1,-15} {2}", DateTime.Now, source, arg);
+			Console.WriteLine("{0:HH:mm:ss} @{1,-15} {2}", DateTime.Now, source, string.Format(format, args));
 		}
 	}
 }

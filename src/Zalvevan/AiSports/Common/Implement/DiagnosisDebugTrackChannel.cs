@@ -34,8 +34,7 @@ namespace Zalvevan.AiSports.Common.Implement
 			{
 				throw new ArgumentNullException("format");
 			}
-			string arg = string.Format(format, args);
-			string text = string.Format("{0:HH:mm:ss} @{1,-15} {2}\r\n", DateTime.Now, source, arg);
+			string text = string.Format("{0:HH:mm:ss} @{1,-15} {2}\r\n", DateTime.Now, source, string.Format(format, args));
 			System.Diagnostics.Debugger.Log(100, "Ai-Sports", text);
 		}
 	}
